@@ -26,6 +26,10 @@ public class HelpWindowTests
     [InlineData("msKanal", "ENG", "msKanal User Guide", "menu_msKanal_eng", "msKanal_emanual.pdf")]
     [InlineData("msSu", "TUR", "msSu Kullanım Kılavuzu", "menu_msSu", "msSu_manual.pdf")]
     [InlineData("msSu", "ENG", "msSu User Guide", "menu_msSu", "msSu_manual.pdf")]
+    // A language other than exactly TUR or ENG: msKanal falls back to Turkish, msSu keeps the
+    // designer's title and still loads its manual.
+    [InlineData("msKanal", "eng", "msKanal Kullanım Kılavuzu", "menu_msKanal", "msKanal_manual.pdf")]
+    [InlineData("msSu", "eng", "telvotroHelp", "menu_msSu", "msSu_manual.pdf")]
     public void OpeningTheGuidePicksTitleMenuAndManual(string program, string language, string title, string menu, string manual)
     {
         using (var form = Open(program, language))
@@ -58,19 +62,6 @@ public class HelpWindowTests
             Assert.Equal("telvotroHelp", form.Text);
             Assert.Empty(VisibleMenus(form));
             Assert.Equal("", Viewer(form));
-        }
-    }
-
-    [Theory]
-    [InlineData("msKanal", "msKanal Kullanım Kılavuzu", "menu_msKanal", "msKanal_manual.pdf")]
-    [InlineData("msSu", "telvotroHelp", "menu_msSu", "msSu_manual.pdf")]
-    public void LanguageOtherThanTurOrEngFallsBackToTurkishFilesAndMenu(string program, string title, string menu, string manual)
-    {
-        using (var form = Open(program, "eng"))
-        {
-            Assert.Equal(title, form.Text);
-            Assert.Equal(new[] { menu }, VisibleMenus(form));
-            Assert.Equal(Application.StartupPath + "\\" + manual, Viewer(form));
         }
     }
 }
